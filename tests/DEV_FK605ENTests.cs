@@ -40,11 +40,12 @@ namespace Brilator.FaceID.Tests
         public void CommandStringsAreBasicThenCypherInANewListEachRead()
         {
             IHWDevType dev = new DEV_FK605EN();
+            var expected = DeviceRelated.BasicOperation.Concat(DeviceRelated.CypherCommunication).ToList();
             var first = dev.CommandStrings;
-            Assert.Equal(DeviceRelated.BasicOperation.Concat(DeviceRelated.CypherCommunication), first);
+            Assert.Equal(expected, first);
             Assert.Empty(first.Intersect(DeviceRelated.PictureOperation.Concat(DeviceRelated.AdvancedOperation)));
-            first.Clear();
-            Assert.Equal(DeviceRelated.BasicOperation.Length + DeviceRelated.CypherCommunication.Length, dev.CommandStrings.Count);
+            first.Add("Changed");
+            Assert.Equal(expected, dev.CommandStrings);
         }
     }
 }
